@@ -1,0 +1,12 @@
+using VALRELIO.Runtime.DataObject;
+using VALRELIO.Services.Coding.Entities;
+
+namespace VALRELIO.Services.Coding.Controllers
+{
+    /// <summary>
+    /// 单据树查找的页面控制器。
+    /// </summary>
+    public partial class ModuleTreeLookupPageUIController
+    {
+    }
+}
