@@ -15,6 +15,9 @@ namespace VALRELIO.Runtime.DataObject.Enums
 	[Serializable]
 	public class VALRELIOEnum
 	{
+		/// <summary>
+		/// 登记枚举项；最后一个标志由平台使用，这里不用。
+		/// </summary>
 		public VALRELIOEnum(string metadataName, string name, string value, bool isDefault)
 		{
 			Name = name;

@@ -19,8 +19,8 @@ namespace VALRELIO.Services.Coding.Tests
 		[InlineData("list")]
 		public void SequenceDigitsAreConvertedOneByOne(string page)
 		{
-			Assert.Equal("三零五", Preview(page, Sequence(1, 305, 0, null, PlaceholderType.left, SequenceType.uppercase)));
-			Assert.Equal("叁零伍", Preview(page, Sequence(1, 305, 0, null, PlaceholderType.left, SequenceType.financecase)));
+			Assert.Equal("一二三四五六七八九零", Preview(page, Sequence(1, 1234567890, 0, null, PlaceholderType.left, SequenceType.uppercase)));
+			Assert.Equal("壹贰叁肆伍陆柒捌玖零", Preview(page, Sequence(1, 1234567890, 0, null, PlaceholderType.left, SequenceType.financecase)));
 			Assert.Equal("零一二", Preview(page, Sequence(1, 12, 3, "零", PlaceholderType.left, SequenceType.uppercase)));
 		}
 
