@@ -80,11 +80,16 @@ namespace VALRELIO.Runtime.DataObject.Enums
 		}
 
 		/// <summary>
-		/// 先让元数据名称对应的枚举类完成初始化（其静态字段即登记各项），再返回登记的项。
+		/// 名称下尚无登记时，先让对应的枚举类完成初始化（其静态字段即登记各项），再返回登记的项。
 		/// </summary>
 		internal static List<VALRELIOEnum> Items(string metadataName)
 		{
-			Type type = BusinessRegistry.Find(metadataName, typeof(VALRELIOEnum));
+			bool registered;
+			lock (items)
+			{
+				registered = items.ContainsKey(metadataName);
+			}
+			Type type = registered ? null : BusinessRegistry.Find(metadataName, typeof(VALRELIOEnum));
 			if (type != null)
 			{
 				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
