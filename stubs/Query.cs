@@ -1,5 +1,8 @@
 // Stand-in for the VALRELIO platform: query criteria applied by the in-memory query service.
+using System;
+using System.Globalization;
 using VALRELIO.Runtime.DataObject.Entity;
+using VALRELIO.Runtime.DataObject.Enums;
 
 namespace VALRELIO.Runtime.Biz.Query
 {
@@ -17,7 +20,7 @@ namespace VALRELIO.Runtime.Biz.Query
 	}
 
 	/// <summary>
-	/// 过滤条件：属性值等于给定值。
+	/// 过滤条件：属性值等于给定值（按不依赖区域的文本比较，枚举项按其值）。
 	/// </summary>
 	public class Filter
 	{
@@ -41,7 +44,12 @@ namespace VALRELIO.Runtime.Biz.Query
 
 		internal bool Matches(BaseEntity entity)
 		{
-			return Equals(entity.Get(property), value);
+			return Text(entity.Get(property)) == Text(value);
+		}
+
+		private static string Text(object value)
+		{
+			return value is VALRELIOEnum item ? item.Value : value == null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
 		}
 	}
 }
