@@ -57,6 +57,8 @@ namespace VALRELIO.Services.Coding.Tests
 			Section date = new Section { SectionNum = 1, SectionType = SectionType.systemdate, DateFormat = DateFormat.yyyynMM };
 
 			Assert.Equal(DateTime.Now.ToString("yyyyMM"), Preview(page, date));
+			date.DateFormat = DateFormat.Mdyyyy;
+			Assert.Equal(DateTime.Now.ToString("M/d/yyyy"), Preview(page, date));
 		}
 
 		[Fact]

@@ -132,7 +132,7 @@ namespace VALRELIO.Services.Coding.Entities
 		/// <summary>
 		/// Mdyyyy对应的枚举对象。
 		/// </summary>
-		public static readonly DateFormat Mdyyyy = new DateFormat("Mdyyyy", "dd/MM/yyyy");
+		public static readonly DateFormat Mdyyyy = new DateFormat("Mdyyyy", "M/d/yyyy");
 		
 		/// <summary>
 		/// Mdyy对应的枚举对象。
