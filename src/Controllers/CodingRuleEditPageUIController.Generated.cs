@@ -51,13 +51,13 @@ namespace VALRELIO.Services.Coding.Controllers
                 BizEntityInfo bizEntity = bizform.MasterEntity as BizEntityInfo;
                 if (bizEntity == null)
                 {
-                    throw new Biz.CodingException("000001$CAN_FIND_MAIN_ENTITY");//找不到主实体！
+                    throw new CodingException(CodingErrorCode.CAN_FIND_MAIN_ENTITY);//找不到主实体！
                 }
                 entityName = bizEntity.TargetEntityName;
             }
             else
             {
-                throw new Biz.CodingException("000002$CAN_FIND_ASSEMBLY");//找不到单据对应的数据实体！
+                throw new CodingException(CodingErrorCode.CAN_FIND_ASSEMBLY);//找不到单据对应的数据实体！
             }
             return entityName;
         }

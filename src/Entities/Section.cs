@@ -82,9 +82,8 @@ namespace VALRELIO.Services.Coding.Entities
 		
 
 		/// <summary>
-		/// Metadata name this entity registers under; it must match the Business attribute and the
-		/// string passed by the parameterless constructor, or the entity resolves to a different
-		/// type.
+		/// Metadata name this entity registers under and the parameterless constructor passes; it
+		/// must match the Business attribute, or the entity resolves to a different type.
 		/// </summary>
 		public const string METADATA_NAME = "VALRELIO.Services.Coding.Section";
 		
@@ -96,7 +95,7 @@ namespace VALRELIO.Services.Coding.Entities
         /// <summary>
 		/// Constructs a new <see cref="Section"//>.
 		/// </summary>
-		public Section() : base("VALRELIO.Services.Coding.Section") {}
+		public Section() : base(METADATA_NAME) {}
 		
 
 		

@@ -46,7 +46,7 @@ namespace VALRELIO.Services.Coding.Entities
 		/// Private so the only items are the static fields above; other values reach this type only
 		/// through EnumFactory lookups by METADATA_NAME.
 		/// </summary>
-		private SectionType(String name, String value) : base("VALRELIO.Services.Coding.SectionType", name, value, false) {}
+		private SectionType(String name, String value) : base(METADATA_NAME, name, value, false) {}
 		
 		protected SectionType(SerializationInfo info, StreamingContext context) : base(info, context) {}
 

@@ -55,7 +55,7 @@ namespace VALRELIO.Services.Coding.Entities
         /// <summary>
 		/// Constructs a new <see cref="SequenceInstance"//>.
 		/// </summary>
-		public SequenceInstance() : base("VALRELIO.Services.Coding.SequenceInstance") {}
+		public SequenceInstance() : base(METADATA_NAME) {}
 		
 
 		

@@ -40,7 +40,7 @@ namespace VALRELIO.Services.Coding.Entities
 		/// Private so the items are fixed to the three fields above; other instances come only from
 		/// deserialization or EnumFactory.
 		/// </summary>
-		private SequenceType(String name, String value) : base("VALRELIO.Services.Coding.SequenceType", name, value, false) {}
+		private SequenceType(String name, String value) : base(METADATA_NAME, name, value, false) {}
 		
 		protected SequenceType(SerializationInfo info, StreamingContext context) : base(info, context) {}
 

@@ -37,7 +37,7 @@ namespace VALRELIO.Services.Coding.Entities
 		/// <summary>
 		/// Private so userid and deptid are the only items built in code.
 		/// </summary>
-		private SystemValue(String name, String value) : base("VALRELIO.Services.Coding.SystemValue", name, value, false) {}
+		private SystemValue(String name, String value) : base(METADATA_NAME, name, value, false) {}
 		
 		protected SystemValue(SerializationInfo info, StreamingContext context) : base(info, context) {}
 

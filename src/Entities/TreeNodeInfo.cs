@@ -55,7 +55,7 @@ namespace VALRELIO.Services.Coding.Entities
         /// <summary>
 		/// Constructs a new <see cref="TreeNodeInfo"//>.
 		/// </summary>
-		public TreeNodeInfo() : base("VALRELIO.Services.Coding.TreeNodeInfo") {}
+		public TreeNodeInfo() : base(METADATA_NAME) {}
 		
 
 		

@@ -26,7 +26,7 @@ namespace VALRELIO.Services.Coding.Services
 		/// Protected, so instances are expected to come through the Business registration rather
 		/// than direct construction.
 		/// </summary>
-		protected CodingRuleService(): base("VALRELIO.Services.Coding.CodingRule"){}
+		protected CodingRuleService(): base(METADATA_NAME){}
 		
 		protected CodingRuleService(string entityName) : base(entityName) {}
 	

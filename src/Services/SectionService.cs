@@ -23,9 +23,9 @@ namespace VALRELIO.Services.Coding.Services
 	
 		
 		/// <summary>
-		/// Protected constructors; the string must equal the Business attribute name.
+		/// Protected constructors; the name passed must equal the Business attribute name.
 		/// </summary>
-		protected SectionService(): base("VALRELIO.Services.Coding.Section"){}
+		protected SectionService(): base(METADATA_NAME){}
 		
 		protected SectionService(string entityName) : base(entityName) {}
 	

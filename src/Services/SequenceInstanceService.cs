@@ -24,7 +24,7 @@ namespace VALRELIO.Services.Coding.Services
 		/// <summary>
 		/// Protected; the name passed must equal the Business attribute name.
 		/// </summary>
-		protected SequenceInstanceService(): base("VALRELIO.Services.Coding.SequenceInstance"){}
+		protected SequenceInstanceService(): base(METADATA_NAME){}
 		
 		protected SequenceInstanceService(string entityName) : base(entityName) {}
 	
