@@ -130,7 +130,7 @@ namespace VALRELIO.Services.Coding.Controllers
         {
             // Conversion runs before padding, so Length counts characters after conversion: with
             // Length 4 and left padding '0', value 12 gives "0012" and in Chinese gives "0一二".
-            StringBuilder digitSb = ConvetDigit(value, sequenceType);
+            StringBuilder digitSb = ConvertDigit(value, sequenceType);
             string digitCoding = DealPlaceholder(digitSb, length, placeholder, placeholderType);
             return digitCoding;
         }
@@ -140,7 +140,7 @@ namespace VALRELIO.Services.Coding.Controllers
         /// <param name="value"></param>
         /// <param name="sequenceType"></param>
         /// <returns></returns>
-        private StringBuilder ConvetDigit(long value, SequenceType sequenceType)
+        private StringBuilder ConvertDigit(long value, SequenceType sequenceType)
         {
             StringBuilder sb = new StringBuilder();
             if (sequenceType == SequenceType.lowercase)

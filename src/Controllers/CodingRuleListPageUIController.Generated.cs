@@ -101,7 +101,7 @@ namespace VALRELIO.Services.Coding.Controllers
         private string GetSequenceCoding(long value, SequenceType sequenceType, int length, string placeholder, PlaceholderType placeholderType)
         {
 
-            StringBuilder digitSb = ConvetDigit(value, sequenceType);
+            StringBuilder digitSb = ConvertDigit(value, sequenceType);
             string digitCoding = DealPlaceholder(digitSb, length, placeholder, placeholderType);
             return digitCoding;
         }
@@ -111,7 +111,7 @@ namespace VALRELIO.Services.Coding.Controllers
         /// <param name="value"></param>
         /// <param name="sequenceType"></param>
         /// <returns></returns>
-        private StringBuilder ConvetDigit(long value, SequenceType sequenceType)
+        private StringBuilder ConvertDigit(long value, SequenceType sequenceType)
         {
             StringBuilder sb = new StringBuilder();
             if (sequenceType == SequenceType.lowercase)
