@@ -92,8 +92,7 @@ namespace VALRELIO.Services.Coding.Controllers
                     }
                     // The preview uses MinValue as the sequence number, so the first code the rule
                     // would produce is shown.
-                    string sequenceCoding = GetSequenceCoding(section.MinValue, section.SequenceType, section.Length, section.Placeholder, section.PlaceholderType);
-                    sb.Append(sequenceCoding);
+                    sb.Append(GetSequenceCoding(section.MinValue, section.SequenceType, section.Length, section.Placeholder, section.PlaceholderType));
                 }
                 else if (section.SectionType == SectionType.fixvalue)
                 {
@@ -103,18 +102,15 @@ namespace VALRELIO.Services.Coding.Controllers
                 {
                     // The date is formatted with the server's current time and culture, so the
                     // preview changes from day to day.
-                    string date = System.DateTime.Now.ToString(section.DateFormat.Value);
-                    sb.Append(date);
+                    sb.Append(DateTime.Now.ToString(section.DateFormat.Value));
                 }
                 else if (section.SectionType == SectionType.systemvalue)
                 {
-                    string systemValueName = section.SystemValue.Name;
-                    sb.Append("(" + systemValueName + ")");
+                    sb.Append("(" + section.SystemValue.Name + ")");
                 }
                 else if (section.SectionType == SectionType.expression)
                 {
-                    string expression = section.Expression;
-                    sb.Append("(" + expression + ")");
+                    sb.Append("(" + section.Expression + ")");
                 }
                 // The separator is appended after every segment, including the last one.
                 sb.Append(section.Separator);
@@ -131,8 +127,7 @@ namespace VALRELIO.Services.Coding.Controllers
             // Conversion runs before padding, so Length counts characters after conversion: with
             // Length 4 and left padding '0', value 12 gives "0012" and in Chinese gives "0一二".
             StringBuilder digitSb = ConvertDigit(value, sequenceType);
-            string digitCoding = DealPlaceholder(digitSb, length, placeholder, placeholderType);
-            return digitCoding;
+            return DealPlaceholder(digitSb, length, placeholder, placeholderType);
         }
         /// <summary>
         /// 把数字转换成汉字
@@ -152,8 +147,7 @@ namespace VALRELIO.Services.Coding.Controllers
                 bool finance = sequenceType == SequenceType.financecase;
                 char[] casechars = { '零', '一', '二', '三', '四', '五', '六', '七', '八', '九' };//零,一,二,三,四,五,六,七,八,九
                 char[] casefinancechars = { '零', '壹', '贰', '叁', '肆', '伍', '陆', '柒', '捌', '玖' };//零,壹,贰,叁,肆,伍,陆,柒,捌,玖
-                string number = value.ToString();
-                char[] numberList = number.ToCharArray();
+                char[] numberList = value.ToString().ToCharArray();
                 char[] targetList = finance ? casefinancechars : casechars;
                 for (int i = 0; i < numberList.Length; i++)
                 {
@@ -175,7 +169,6 @@ namespace VALRELIO.Services.Coding.Controllers
         /// <returns></returns>
         private string DealPlaceholder(StringBuilder sb, int length, string placeholder, PlaceholderType placeholderType)
         {
-            string digitCoding = null;
             // Padding happens only when the text is shorter than Length and the placeholder is
             // exactly one character; longer text is never cut.
             if (sb.Length < length && placeholder != null && placeholder.Length == 1)
@@ -191,8 +184,7 @@ namespace VALRELIO.Services.Coding.Controllers
                     sb.Insert(0, placeholder[0].ToString(), length - sb.Length);
                 }
             }
-            digitCoding = sb.ToString();
-            return digitCoding;
+            return sb.ToString();
         }
         /// <summary>
         /// 所要获取的子页面引用的数据项。

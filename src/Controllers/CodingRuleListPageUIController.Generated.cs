@@ -65,8 +65,7 @@ namespace VALRELIO.Services.Coding.Controllers
                         }
                         // Sequence segments show MinValue converted and padded, the same as the
                         // edit page preview.
-                        string sequenceCoding = GetSequenceCoding(section.MinValue, section.SequenceType, section.Length, section.Placeholder, section.PlaceholderType);
-                        sb.Append(sequenceCoding);
+                        sb.Append(GetSequenceCoding(section.MinValue, section.SequenceType, section.Length, section.Placeholder, section.PlaceholderType));
                     }
                     else if (section.SectionType == SectionType.fixvalue)
                     {
@@ -74,18 +73,15 @@ namespace VALRELIO.Services.Coding.Controllers
                     }
                     else if (section.SectionType == SectionType.systemdate)
                     {
-                        string date = System.DateTime.Now.ToString(section.DateFormat.Value);
-                        sb.Append(date);
+                        sb.Append(DateTime.Now.ToString(section.DateFormat.Value));
                     }
                     else if (section.SectionType == SectionType.systemvalue)
                     {
-                        string systemValueName = section.SystemValue.Name;
-                        sb.Append("(" + systemValueName + ")");
+                        sb.Append("(" + section.SystemValue.Name + ")");
                     }
                     else if (section.SectionType == SectionType.expression)
                     {
-                        string expression = section.Expression;
-                        sb.Append("(" + expression + ")");
+                        sb.Append("(" + section.Expression + ")");
                     }
                     // The separator follows every segment, so a rule whose last segment has a
                     // separator ends with it.
@@ -102,8 +98,7 @@ namespace VALRELIO.Services.Coding.Controllers
         {
 
             StringBuilder digitSb = ConvertDigit(value, sequenceType);
-            string digitCoding = DealPlaceholder(digitSb, length, placeholder, placeholderType);
-            return digitCoding;
+            return DealPlaceholder(digitSb, length, placeholder, placeholderType);
         }
         /// <summary>
         /// 把数字转换成汉字
@@ -123,8 +118,7 @@ namespace VALRELIO.Services.Coding.Controllers
                 bool finance = sequenceType == SequenceType.financecase;
                 char[] casechars = { '零', '一', '二', '三', '四', '五', '六', '七', '八', '九' };//零,一,二,三,四,五,六,七,八,九
                 char[] casefinancechars = { '零', '壹', '贰', '叁', '肆', '伍', '陆', '柒', '捌', '玖' };//零,壹,贰,叁,肆,伍,陆,柒,捌,玖
-                string number = value.ToString();
-                char[] numberList = number.ToCharArray();
+                char[] numberList = value.ToString().ToCharArray();
                 char[] targetList = finance ? casefinancechars : casechars;
                 for (int i = 0; i < numberList.Length; i++)
                 {
@@ -145,7 +139,6 @@ namespace VALRELIO.Services.Coding.Controllers
         /// <returns></returns>
         private string DealPlaceholder(StringBuilder sb, int length, string placeholder, PlaceholderType placeholderType)
         {
-            string digitCoding = null;
             if (sb.Length < length && placeholder != null && placeholder.Length == 1)
             {
                 if (placeholderType == PlaceholderType.right)
@@ -159,8 +152,7 @@ namespace VALRELIO.Services.Coding.Controllers
                     sb.Insert(0, placeholder[0].ToString(), length - sb.Length);
                 }
             }
-            digitCoding = sb.ToString();
-            return digitCoding;
+            return sb.ToString();
         }
         /// <summary>
         /// 所要获取的子页面引用的数据项。

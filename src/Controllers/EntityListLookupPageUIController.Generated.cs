@@ -38,7 +38,6 @@ namespace VALRELIO.Services.Coding.Controllers
         [UIAction]
         public IWebUIPager GetEntities()
         {
-            IWebUIPager webUIPager = null;
             List<VALRELIOEntityInfo> list = new List<VALRELIOEntityInfo>();
             List<string> entityNames = new List<string>();
             // The visitor may report a name more than once; the Contains check keeps each name
@@ -57,8 +56,7 @@ namespace VALRELIO.Services.Coding.Controllers
             });
 
             // All entities go back as one page whose total is the list size.
-            webUIPager = new ExtJsPager(list, list.Count);
-            return webUIPager;
+            return new ExtJsPager(list, list.Count);
         }
         /// <summary>
         /// 所要获取的子页面引用的数据项。

@@ -68,13 +68,12 @@ namespace VALRELIO.Services.Coding.Controllers
             }
             foreach (var property in entityInfo.GetAllProperties())
             {
-                LinkPropertyInfo linkProperty = null;
-                if ((linkProperty = property as LinkPropertyInfo) == null)
+                LinkPropertyInfo linkProperty = property as LinkPropertyInfo;
+                if (linkProperty == null)
                 {
                     // Plain properties are leaves; the ID extends the parent path so a child
                     // request can walk back down to it.
                     list.Add(new TreeNodeInfo { Name = property.Name + "(" + property.Alias + ")", Code = property.Alias.ToString(), FullCode = property.DataType.ToString(), ID = (string.IsNullOrEmpty(nodeID) ? string.Empty : nodeID + ".") + property.Name, IsLeaf = true});
-                    continue;
                 }
                 else
                 {

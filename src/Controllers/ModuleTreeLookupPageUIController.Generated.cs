@@ -37,11 +37,10 @@ namespace VALRELIO.Services.Coding.Controllers
         public System.Collections.IList GetLeafTreeData(string entityName)
         {
             // Gets the query service for the named entity.
-            Runtime.Biz.Service.IQueryService service = GetEntityService<Runtime.Biz.Service.IQueryService>(entityName);
+            IQueryService service = GetEntityService<IQueryService>(entityName);
             // An empty criteria returns every record of the entity, leaf and non-leaf alike.
             Criteria criteria = new Criteria();
-            var result = service.GetEntityList(criteria);
-            return result;
+            return service.GetEntityList(criteria);
         }
         /// <summary>
         /// 所要获取的子页面引用的数据项。

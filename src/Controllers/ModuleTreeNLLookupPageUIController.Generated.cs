@@ -36,14 +36,12 @@ namespace VALRELIO.Services.Coding.Controllers
         [UIAction]
         public System.Collections.IList GetNoLeafTreeData(string entityName)
         {
-            Runtime.Biz.Service.IQueryService service = GetEntityService<Runtime.Biz.Service.IQueryService>(entityName);
+            IQueryService service = GetEntityService<IQueryService>(entityName);
             Criteria criteria = new Criteria();
             // Only records whose IsLeaf is false are returned, so only non-leaf nodes can be
             // picked; the entity must have an IsLeaf property.
-            Filter IsLeafFilter = Filter.Equal("IsLeaf", false, null);
-            criteria.SetFilter(IsLeafFilter);
-            var result = service.GetEntityList(criteria);
-            return result;
+            criteria.SetFilter(Filter.Equal("IsLeaf", false, null));
+            return service.GetEntityList(criteria);
         }
         /// <summary>
         /// 所要获取的子页面引用的数据项。

@@ -87,7 +87,7 @@ namespace VALRELIO.Services.Coding.Entities
         {
             // The entity key takes the value of CodingRuleId, so rows with the same rule id get
             // equal keys.
-            get { LongKey key = new LongKey(this.GetTypeName()); ; key.Value = this.CodingRuleId ; return key; }
+            get { LongKey key = new LongKey(this.GetTypeName()); key.Value = this.CodingRuleId ; return key; }
         }
 
 		    	
